@@ -4,31 +4,15 @@ namespace Erp.UI.App.JobAddlInfoView {
     using System.Windows.Forms;
     using Ice.Lib.Framework;
     using Ice.Lib;
-    using Ice.Lib.Exceptions;
     using Ice;
-    using Ice.Lib.Customization;
     using Ice.Lib.ExtendedProps;
     using Ice.Lib.Searches;
-    using Ice.BO;
-    using Ice.Lib.BusinessFormatting;
-    using Ice.Adapters;
-    using Ice.Contracts;
     using Infragistics.Win.UltraWinGrid;
     using Infragistics.Win;
     using Infragistics.Win.UltraWinToolbars;
-    using Infragistics.Win.UltraWinTabControl;
-    using Infragistics.Win.Misc;
     using Infragistics.Win.UltraWinTabs;
-    using Infragistics.Win.UltraWinEditors;
-    using Infragistics.Win.UltraWinDataSource;
-    using Infragistics.Win.UltraWinManager;
-    using Infragistics.Win.UltraWinCalcManager;
     using Infragistics.Win.UltraWinDock;
     using Infragistics.Win.UltraWinStatusBar;
-    using Infragistics.Win.UltraWinListView;
-    using Ice.Core;
-    using Erp.Adapters.JobAddlInfo;
-    using Erp.Contracts.BO.JobAddlInfo;
     /// <summary>
     /// List Panel for Crew Size
     /// </summary>

@@ -1,19 +1,10 @@
 namespace Erp.UI.App.JobAddlInfoView
 {
-    using Epicor.ServiceModel.Channels;
     using Ice;
-    using Ice.Data;
     using Ice.Lib;
     using Ice.Lib.Searches;
-    using Ice.Lib.Customization;
     using Ice.Lib.ExtendedProps;
     using Ice.Lib.Framework;
-    using Ice.Lib.Parameters;
-    using Ice.Lib.ExceptionManager;
-    using Ice.UI.FormFunctions;
-    using Ice.Adapters;
-    using Ice.BO;
-    using Ice.Bpm;
     using Erp;
     using Erp.BO;
     using Erp.UI;
