@@ -663,7 +663,7 @@ namespace Infragistics.Win.UltraWinGrid
                 }
                 if (!insert.Cancel)
                 {
-                    rows.AddNew().EndEdit();
+                    rows.Table.Rows.Add(rows.Table.NewRow());
                 }
                 return true;
             }
