@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -56,8 +57,14 @@ public class JobAddlInfoTests : IDisposable
 
     private static ToolStripItem Tool(Form form, string key)
     {
-        return form.Controls.Find("_SonomaForm_Toolbars_Dock_Area_Top", true).Single().Controls.OfType<ToolStrip>()
-            .SelectMany(strip => strip.Items.Find(key, true)).First();
+        return Items(form.Controls.Find("_SonomaForm_Toolbars_Dock_Area_Top", true).Single().Controls.OfType<ToolStrip>()
+            .SelectMany(strip => strip.Items.Cast<ToolStripItem>())).First(item => item.Name == key);
+    }
+
+    private static IEnumerable<ToolStripItem> Items(IEnumerable<ToolStripItem> items)
+    {
+        return items.SelectMany(item => new[] { item }.Concat(item is ToolStripDropDownItem
+            ? Items(((ToolStripDropDownItem)item).DropDownItems.Cast<ToolStripItem>()) : Enumerable.Empty<ToolStripItem>()));
     }
 
     private static void PressKey(Control control, Keys key)
@@ -79,6 +86,16 @@ public class JobAddlInfoTests : IDisposable
         Assert.Equal("Part:", Text(form, "lblPartNum"));
         Assert.All(new[] { "NewTool", "SaveTool", "DeleteTool", "ClearTool" }, key => Assert.False(Tool(form, key).Enabled));
         Assert.True(Tool(form, "RefreshTool").Enabled);
+    }
+
+    [Fact]
+    public void ExitClosesTheForm()
+    {
+        Form form = Open(Args("T1"));
+
+        Tool(form, "ExitTool").PerformClick();
+
+        Assert.True(form.IsDisposed);
     }
 
     [Fact]
@@ -146,8 +163,14 @@ public class JobAddlInfoTests : IDisposable
         Form form = Open(Args("T1"));
         form.Controls.Find("txtPartNum", true).Single().Text = "typed";
         File.WriteAllText(this.dataFile, Data.Replace("<OpDesc>Cut</OpDesc>", "<OpDesc>Saw</OpDesc>"));
+        ToolStripItem status = ((StatusStrip)form.Controls.Find("baseStatusBar", true).Single()).Items[0];
+        string earlier = status.Text;
+        List<string> shown = new List<string>();
+        status.TextChanged += delegate { shown.Add(status.Text); };
 
         Tool(form, "RefreshTool").PerformClick();
+
+        Assert.Equal(new[] { "Retrieving data...", earlier }, shown);
 
         Assert.Equal("Saw", Text(form, "txtOpDesc"));
         Assert.Equal("P-1", Text(form, "txtPartNum"));
