@@ -83,7 +83,9 @@ public class JobAddlInfoTests : IDisposable
         Assert.Equal("6", Text(form, "nedQtyLeft"));
         Assert.Equal("0", Text(form, "nedSetupLeft"));
         Assert.Equal("3", Text(form, "txtActEmp"));
+        Assert.Equal("Job Additional Info", form.Text);
         Assert.Equal("Part:", Text(form, "lblPartNum"));
+        Assert.Equal("E&xit", Tool(form, "ExitTool").Text);
         Assert.All(new[] { "NewTool", "SaveTool", "DeleteTool", "ClearTool" }, key => Assert.False(Tool(form, key).Enabled));
         Assert.True(Tool(form, "RefreshTool").Enabled);
     }
