@@ -154,10 +154,53 @@ namespace Ice.Lib.Framework
                 case "PrimarySearchTool":
                     this.OnClickSearch(new SearchOptions(SearchMode.ShowDialog));
                     break;
+                case "CutTool":
+                case "CopyTool":
+                case "PasteTool":
+                    this.EditFocusedText(e.Tool.Key);
+                    break;
                 case "ExitTool":
                     this.Close();
                     break;
             }
+        }
+
+        /// <summary>Cuts, copies or pastes in the text box that has the focus; a read-only one only copies.</summary>
+        private void EditFocusedText(string key)
+        {
+            TextBoxBase box = FocusedTextBox(this);
+            if (box == null)
+            {
+                return;
+            }
+            if (key == "CopyTool")
+            {
+                box.Copy();
+            }
+            else if (!box.ReadOnly)
+            {
+                if (key == "CutTool")
+                {
+                    box.Cut();
+                }
+                else
+                {
+                    box.Paste();
+                }
+            }
+        }
+
+        private static TextBoxBase FocusedTextBox(Control parent)
+        {
+            // Under Mono, ContainsFocus finds the focused control where ActiveControl does not.
+            foreach (Control control in parent.Controls)
+            {
+                if (control.ContainsFocus)
+                {
+                    return control as TextBoxBase ?? FocusedTextBox(control);
+                }
+            }
+            return null;
         }
     }
 
