@@ -4,6 +4,7 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
+using Erp.Adapters;
 using Erp.UI.App.JobAddlInfoView;
 using Ice.Common;
 using Ice.Lib.App;
@@ -197,5 +198,7 @@ public class JobAddlInfoTests : IDisposable
         trans.TransactionLoad();
 
         trans.OnRefresh();
+
+        Assert.Empty(((JobAddlInfoAdapter)trans.PrimaryAdapter).JobAddlInfoData.JobAddlInfo.Rows);
     }
 }
