@@ -7,8 +7,8 @@ namespace Erp.UI.App.JobAddlInfoView
         public CommentsSheetPanel()
         {
             components = null;
-            // Builds the job, assembly and operation comment tabs, with the operation tab selected
-            // on open.
+            // Builds the job, assembly and operation comment tabs; the designer's SelectedTabIndex
+            // selects the operation tab on open.
             InitializeComponent();
             this.EpiSelectedSheet = "";
         }
