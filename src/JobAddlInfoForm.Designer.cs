@@ -49,24 +49,22 @@ namespace Erp.UI.App.JobAddlInfoView
         } 
         public JobAddlInfoForm(Ice.Lib.Framework.EpiTransaction iTrans,
             Erp.UI.App.JobAddlInfoView.JobAddlInfoArgs args) : 
-                base(((Ice.Lib.Framework.IEpiTransaction)iTrans))
+                base(iTrans)
         {   
             InitializeComponent();
             this.trans = ((Transaction)(iTrans));
             if ((this.trans.PrimaryAdapter != null))
             {
-                this.SearchName = ((Ice.Lib.Framework.EpiBaseAdapter)(this.trans.PrimaryAdapter)).PrimarySearchForm;
+                this.SearchName = this.trans.PrimaryAdapter.PrimarySearchForm;
             }
 
-            ((Ice.Lib.Framework.EpiTransaction)(this.trans)).StatusPanel = this.baseStatusBar.Panels["sbpStatus"];
+            this.trans.StatusPanel = this.baseStatusBar.Panels["sbpStatus"];
             this.trans.Args = args;
             this.SetupToolbarImages(this.baseToolbarsManager);
 
-            Ice.Lib.Framework.EpiTreeBinding epiTreeBinding2 = new Ice.Lib.Framework.EpiTreeBinding("JobAddlInfo.JobAsmOpr", global::Ice.Lib.EpiUIImages.IndexOf("TreeViewNode"));
-            Ice.Lib.Framework.EpiTreeBinding[] epiTreeBindings1 = 
+            this.epiTreeViewPanel1.EpiTreeView.EpiTreeBindings = 
                 new Ice.Lib.Framework.EpiTreeBinding[] {
-                    epiTreeBinding2};
-            this.epiTreeViewPanel1.EpiTreeView.EpiTreeBindings = epiTreeBindings1;
+                    new Ice.Lib.Framework.EpiTreeBinding("JobAddlInfo.JobAsmOpr", global::Ice.Lib.EpiUIImages.IndexOf("TreeViewNode"))};
             this.epiTreeViewPanel1.TreeImages = global::Ice.Lib.EpiUIImages.SmallEnabledImages;
 
             this.epiTreeViewPanel1.AllowDrop = true;
@@ -76,7 +74,7 @@ namespace Erp.UI.App.JobAddlInfoView
 
             this.mainPanel1.crewSizeListPanel1.eugCrewSize.BeforeRowInsert += new Infragistics.Win.UltraWinGrid.BeforeRowInsertEventHandler(beforeRowInsert);
             this.mainPanel1.crewSizeListPanel1.eugCrewSize.BeforeRowsDeleted += new Infragistics.Win.UltraWinGrid.BeforeRowsDeletedEventHandler(this.grid_BeforeRowsDeleted);
-            this.retrieverSet = new Ice.Lib.Framework.EpiRetrievalSequencer(((Ice.Lib.Framework.EpiTransaction)(this.trans)));
+            this.retrieverSet = new Ice.Lib.Framework.EpiRetrievalSequencer(this.trans);
 
             base.AllowSendTools = false;
         }  
@@ -801,7 +799,7 @@ namespace Erp.UI.App.JobAddlInfoView
             if (args.showAsModal)
             {
                 this.ShowDialog();
-	            ((System.ComponentModel.Component)(this)).Dispose();
+	            this.Dispose();
             }
             else
             {
